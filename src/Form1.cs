@@ -22,6 +22,7 @@ namespace LittleTransformer
         public Form1()
         {
             InitializeComponent();
+            fontSize = size_default;
             setFontSize(size_default);
             trackBar1.Value = size_default;
             initializeTTS();
@@ -156,6 +157,7 @@ namespace LittleTransformer
                 int rows = src.Count();
                 foreach (string row in src)
                 {
+                    i++;
                     if (row != "")
                     {
                         ans += row;
@@ -556,7 +558,7 @@ namespace LittleTransformer
             if (txt1.SelectionStart<txt1.MaxLength)
             {
                 string TextToFind = txtSearch.Text;
-                int index2 = txt1.Text.IndexOf(TextToFind, index);
+                int index2 = txt1.Text.IndexOf(TextToFind, index, matchCase ? StringComparison.CurrentCulture : StringComparison.CurrentCultureIgnoreCase);
                 if (index2 >= 0)
                 {
                     txt1.Select(index2, TextToFind.Length);

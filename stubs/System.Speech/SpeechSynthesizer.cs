@@ -22,7 +22,7 @@ namespace System.Speech.Synthesis
         public string Name { get; internal set; }
         public CultureInfo Culture { get; internal set; }
         public VoiceGender Gender { get; internal set; }
-        public VoiceAge Age { get; internal set; }
+        public VoiceAge Age { get; internal set; } // espeak-ng lists no age ("--"): NotSet
     }
 
     public class InstalledVoice

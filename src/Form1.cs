@@ -188,7 +188,7 @@ namespace LittleTransformer
         {
             string ans = txt1.Text;
             history_recall();
-            txt_history = ans;
+            if (txt1.Text != ans) { txt_history = ans; }
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -547,11 +547,11 @@ namespace LittleTransformer
 
         private void button2_Click(object sender, EventArgs e) // Search function
         {
-            int index = txt1.SelectionStart + 1;
+            int index = txt1.SelectionStart + Math.Min(txt1.SelectionLength, 1);
             bool matchCase = false;
             if (checkMatchCase.Checked) { matchCase = true; }
 
-            if (index > txt1.Text.Length)
+            if (index >= txt1.Text.Length)
             {
                 index = 0;
             }
@@ -599,13 +599,13 @@ namespace LittleTransformer
 
         private void butAddText_Click(object sender, EventArgs e)
         {
+            history_keep();
             addText(txtPrefix.Text, txtSuffix.Text);
         }
         void addText(string t1, string t2)
         {
             try
             {
-                history_keep();
                 string strNew = ""; int i = txt1.Lines.Length; int j = 0;
                 foreach (string str in txt1.Lines)
                 {

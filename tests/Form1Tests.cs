@@ -140,16 +140,19 @@ namespace LittleTransformer.Tests
         [Test]
         public void Restore_BringsBackTheTextBeforeTheLastChange()
         {
-            txt1.Text = "abc";
-            click("cASEToolStripMenuItem1");
-            answer("Yes");
+            txt1.Text = "a\tb";
+            click("tabToCommaDelimitedToolStripMenuItem");
+            answer("No");
             click("restoreToolStripMenuItem");
             Assert.AreEqual("Are you sure?", dialogTitle);
-            Assert.AreEqual("abc", txt1.Text);
+            Assert.AreEqual("\"a\",\"b\"", txt1.Text);
+            answer("Yes");
+            click("restoreToolStripMenuItem");
+            Assert.AreEqual("a\tb", txt1.Text);
 
             answer("Yes");
             press(Keys.Escape);
-            Assert.AreEqual("ABC", txt1.Text);
+            Assert.AreEqual("\"a\",\"b\"", txt1.Text);
         }
 
         [Test]
@@ -196,6 +199,14 @@ namespace LittleTransformer.Tests
             click("button2");
             Assert.AreEqual(11, txt1.SelectionStart);
             Assert.AreEqual(5, txt1.SelectionLength);
+
+            txt1.Text = "hello";
+            foreach (int caret in new[] { 0, 5 })
+            {
+                txt1.Select(caret, 0);
+                click("button2");
+                Assert.AreEqual(5, txt1.SelectionLength);
+            }
         }
 
         [Test]
@@ -326,6 +337,9 @@ namespace LittleTransformer.Tests
             Assert.AreEqual("Ready", state(synth()));
             for (int i = 0; i < 40 && state(reading) != "Ready"; i++) { System.Threading.Thread.Sleep(50); }
             Assert.AreEqual("Ready", state(reading));
+            click("butRead");
+            Assert.AreEqual("Speaking", state(synth()));
+            click("butRead");
 
             int lines = txt1.Lines.Length;
             click("butTTS_detail");

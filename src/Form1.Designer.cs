@@ -399,7 +399,7 @@ namespace LittleTransformer
             this.butTTS_detail.TabIndex = 4;
             this.butTTS_detail.Text = "info";
             this.butTTS_detail.UseVisualStyleBackColor = true;
-            this.butTTS_detail.Click += new System.EventHandler(this.butTTS_jp_Click);
+            this.butTTS_detail.Click += new System.EventHandler(this.butTTS_detail_Click);
             // 
             // butStop
             // 

@@ -476,8 +476,8 @@ namespace LittleTransformer
         private void initializeTTS() {
             try
             {
-                string[] prom = Speech.getVoiceList();
-                foreach (string p in prom)
+                string[] voices = Speech.getVoiceList();
+                foreach (string p in voices)
                 {
                     if (p != "") { comboVoice2.Items.Add(p); }
                 }
@@ -488,11 +488,11 @@ namespace LittleTransformer
 
         private void Form1_Load(object sender, EventArgs e) { Speech.setVoice(comboVoice.SelectedIndex); }
 
-        private void butTTS_jp_Click(object sender, EventArgs e) {
+        private void butTTS_detail_Click(object sender, EventArgs e) {
             try
             {
-                string[] prom = Speech.getVoiceDetails();
-                foreach (string p in prom)
+                string[] details = Speech.getVoiceDetails();
+                foreach (string p in details)
                 {
                     txt1.Text += p + System.Environment.NewLine;
                 }

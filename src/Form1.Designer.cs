@@ -39,7 +39,7 @@ namespace LittleTransformer
             this.caseToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.caseToolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
             this.caseAAndOfToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.casePerCommaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.casePerSentenceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.formatToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.lineToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.spaceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -175,7 +175,7 @@ namespace LittleTransformer
             this.caseToolStripMenuItem2,
             this.caseToolStripMenuItem3,
             this.caseAAndOfToolStripMenuItem,
-            this.casePerCommaToolStripMenuItem});
+            this.casePerSentenceToolStripMenuItem});
             this.caseToolStripMenuItem.Name = "caseToolStripMenuItem";
             this.caseToolStripMenuItem.Size = new System.Drawing.Size(65, 24);
             this.caseToolStripMenuItem.Text = "Casing";
@@ -208,12 +208,12 @@ namespace LittleTransformer
             this.caseAAndOfToolStripMenuItem.Text = "Case (- a, and, of)";
             this.caseAAndOfToolStripMenuItem.Click += new System.EventHandler(this.caseAAndOfToolStripMenuItem_Click);
             // 
-            // casePerCommaToolStripMenuItem
+            // casePerSentenceToolStripMenuItem
             // 
-            this.casePerCommaToolStripMenuItem.Name = "casePerCommaToolStripMenuItem";
-            this.casePerCommaToolStripMenuItem.Size = new System.Drawing.Size(208, 24);
-            this.casePerCommaToolStripMenuItem.Text = "Sentence. Sentence.";
-            this.casePerCommaToolStripMenuItem.Click += new System.EventHandler(this.casePerCommaToolStripMenuItem_Click);
+            this.casePerSentenceToolStripMenuItem.Name = "casePerSentenceToolStripMenuItem";
+            this.casePerSentenceToolStripMenuItem.Size = new System.Drawing.Size(208, 24);
+            this.casePerSentenceToolStripMenuItem.Text = "Sentence. Sentence.";
+            this.casePerSentenceToolStripMenuItem.Click += new System.EventHandler(this.casePerSentenceToolStripMenuItem_Click);
             // 
             // formatToolStripMenuItem
             // 
@@ -898,7 +898,7 @@ namespace LittleTransformer
         private System.Windows.Forms.ToolStripMenuItem enterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem allToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem line1SentToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem casePerCommaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem casePerSentenceToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem lineByCommaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;

@@ -323,7 +323,7 @@ namespace LittleTransformer
             return fullText;
         }
 
-        private void casePerCommaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void casePerSentenceToolStripMenuItem_Click(object sender, EventArgs e)
         {
             history_keep();
             try

@@ -110,7 +110,7 @@ namespace LittleTransformer.Tests
         [TestCase("caseToolStripMenuItem2", "the king of a land. and so on")]
         [TestCase("caseToolStripMenuItem3", "The King Of A Land. And So On")]
         [TestCase("caseAAndOfToolStripMenuItem", "the King of a Land. and So on")]
-        [TestCase("casePerCommaToolStripMenuItem", "The king OF a land. And so on")]
+        [TestCase("casePerSentenceToolStripMenuItem", "The king OF a land. And so on")]
         public void Casing_ChangesTheCase(string menuItem, string expected)
         {
             txt1.Text = "the king OF a land. and so on";

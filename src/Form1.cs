@@ -548,8 +548,7 @@ namespace LittleTransformer
         private void button2_Click(object sender, EventArgs e) // Search function
         {
             int index = txt1.SelectionStart + Math.Min(txt1.SelectionLength, 1);
-            bool matchCase = false;
-            if (checkMatchCase.Checked) { matchCase = true; }
+            bool matchCase = checkMatchCase.Checked;
 
             if (index >= txt1.Text.Length)
             {
